@@ -39,8 +39,7 @@ namespace VoiceCommander.Configuration.Tests
         [Fact]
         public void ExtendedKeyRunsItsMethodOnceSet()
         {
-            KeyType key = new ExtendedKeyType();
-            ExtendedKeyType extended = (ExtendedKeyType)key;
+            ExtendedKeyType extended = new ExtendedKeyType();
             Assert.Null(extended.MethodCall);
 
             bool called = false;
